@@ -1,0 +1,10 @@
+namespace Proxy.Mono.Transport.MsgServer {
+
+    public class MessageServer
+    {
+    }
+
+    public class HostMessageServer : MessageServer
+    {
+    }
+}

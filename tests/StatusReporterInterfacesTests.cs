@@ -1,0 +1,20 @@
+using Xunit;
+
+namespace Proxy.Mono.Host.PhServer {
+
+    public class StatusReporterInterfacesTests
+    {
+        [Fact]
+        public void ModuleStateInitializingLiesBetweenErrorAndOK()
+        {
+            Assert.True(ReportingModuleStateEnum.moduleStateError < ReportingModuleStateEnum.moduleStateInitializing
+                && ReportingModuleStateEnum.moduleStateInitializing < ReportingModuleStateEnum.modeulStateOK);
+        }
+
+        [Fact]
+        public void LastEventCodeIsPing()
+        {
+            Assert.Equal(ReportingModuleEventCode.ping, ReportingModuleEventCode.last);
+        }
+    }
+}
