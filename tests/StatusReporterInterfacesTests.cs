@@ -5,6 +5,12 @@ namespace Proxy.Mono.Host.PhServer {
     public class StatusReporterInterfacesTests
     {
         [Fact]
+        public void ResendAndStatusChangeShareNoBit()
+        {
+            Assert.Equal(0, (int)(StatusReportEventFlags.resend & StatusReportEventFlags.statuschange));
+        }
+
+        [Fact]
         public void ModuleStateInitializingLiesBetweenErrorAndOK()
         {
             Assert.True(ReportingModuleStateEnum.moduleStateError < ReportingModuleStateEnum.moduleStateInitializing
