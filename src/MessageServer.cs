@@ -1,3 +1,4 @@
+// The transport's message server classes that IStatusReport takes: stand-ins with no members, since no line calls one.
 namespace Proxy.Mono.Transport.MsgServer {
 
     public class MessageServer
